@@ -504,6 +504,7 @@ namespace ParSelection
 			this.pictureBox1.Size = new Size(88, 33);
 			this.pictureBox1.TabIndex = 36;
 			this.pictureBox1.TabStop = false;
+			this.pictureBox1.Click += new EventHandler(this.pictureBox1_Click);
 			//
 			// tabPage4
 			//
