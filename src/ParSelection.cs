@@ -18,6 +18,7 @@ namespace ParSelection
 	{
 		//Dossier du programme, où se trouvent Vents.tem et le dossier PRPM
 		public static readonly String dossier = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
+		static readonly String fichierVents = Path.Combine(dossier, "Vents.tem");
 		
 		private IContainer components = new Container();
 		public NotifyIcon notifyIcon;
@@ -87,11 +88,10 @@ namespace ParSelection
 		//Lecture du fichier des vents : un vent par ligne, ses huit champs séparés par des ';'
 		public bool reloadVents()
 		{
-			String fichier = Path.Combine(dossier, "Vents.tem");
-			if (!File.Exists(fichier)) {return false;}
+			if (!File.Exists(fichierVents)) {return false;}
 			
 			List<Vent> lus = new List<Vent>();
-			foreach (String ligne in File.ReadAllLines(fichier))
+			foreach (String ligne in File.ReadAllLines(fichierVents))
 			{
 				String[] champs = ligne.Split(';');
 				if (champs.Length < 8) {return false;}
@@ -101,7 +101,7 @@ namespace ParSelection
 			vents = lus;
 			nbWinds = vents.Count;
 			options.nbDeVents.Text = nbWinds.ToString();
-			options.dateDesVents.Text = File.GetLastWriteTime(fichier).ToString("dd/MM/yyyy");
+			options.dateDesVents.Text = File.GetLastWriteTime(fichierVents).ToString("dd/MM/yyyy");
 			return true;
 		}
 		
@@ -111,14 +111,13 @@ namespace ParSelection
 			try
 			{
 				byte[] site = new WebClient().DownloadData(ConfigurationManager.AppSettings["siteWeb"] + "Vents.tem");
-				String fichier = Path.Combine(dossier, "Vents.tem");
-				if (File.Exists(fichier) && site.SequenceEqual(File.ReadAllBytes(fichier)))
+				if (File.Exists(fichierVents) && site.SequenceEqual(File.ReadAllBytes(fichierVents)))
 				{
 					if (mode == Options.MODE_MANUAL) {bulle(ToolTipIcon.Info, "Information", "Il n'y a pas de nouveaux vents disponibles actuellement...");}
 				}
 				else
 				{
-					File.WriteAllBytes(fichier, site);
+					File.WriteAllBytes(fichierVents, site);
 					reloadVents();
 					bulle(ToolTipIcon.Info, "Information", "De nouveaux vents ont été installés !\nVents connus : " + nbWinds);
 				}
