@@ -6,6 +6,7 @@ using System.Net;
 using System.Drawing;
 using System.ComponentModel;
 using System.Reflection;
+using System.IO;
 
 namespace ParSelection
 {
@@ -79,8 +80,8 @@ namespace ParSelection
 
         private void telecharger_Click(object sender, EventArgs e)
         {
-            // The reader form is disabled while the file downloads. Nothing in this class enables
-            // it again.
+            // The reader form is disabled while the file downloads. reader.updateVignette enables
+            // it again once the download ends or fails to start.
             this.reader.Enabled = false;
             this.reader.Text = this.reader.BaseTitle + " (téléchargement en cours, veuillez patienter...)";
             this.telecharge();
@@ -166,16 +167,23 @@ namespace ParSelection
             }
             catch (Exception ex)
             {
-                Console.WriteLine(ex.Message);
+                reader.updateVignette(numero);
+                MessageBox.Show(ex.Message);
             }
         }
 
         private void DownloadFileCallback2(object sender, AsyncCompletedEventArgs e)
         {
-            if (!e.Cancelled || (e.Error == null))
+            // A failed transfer leaves an empty file behind, which is no copy of the episode.
+            if (e.Cancelled || (e.Error != null))
             {
-                // Refreshes the reader's thumbnail for this episode.
-                reader.updateVignette(numero);
+                File.Delete(PRPMReader.cheminLocal(numero));
+            }
+            // Refreshes the reader's thumbnail for this episode and enables the reader again.
+            reader.updateVignette(numero);
+            if (e.Error != null)
+            {
+                MessageBox.Show(e.Error.Message);
             }
         }
     }

@@ -14,9 +14,11 @@ namespace ParSelection
 		//Fermeture de la configuration
 		private void Options_FormClosing(object sender, FormClosingEventArgs e)
 		{
-			// Cancelling the close and hiding instead keeps this one instance alive. The owner
-			// keeps calling into it later (checkForUpdate, autoCheck, autoCheckWinds,
-			// setPictureVisible), and a real close would dispose it.
+			// Cancelling the user's close and hiding instead keeps this one instance alive. The
+			// owner keeps calling into it later (checkForUpdate, autoCheck, autoCheckWinds,
+			// setPictureVisible), and a real close would dispose it. The end of the application or
+			// of the Windows session is not cancelled.
+			if (e.CloseReason != CloseReason.UserClosing) {return;}
 			e.Cancel = true;
 			this.Hide();
 		}
@@ -55,7 +57,7 @@ namespace ParSelection
 			gisement.Value = isValueInRegistry("gisement");
 			// Setting the value fires gisement_ValueChanged, which writes the same value straight
 			// back to the registry. The stored number must lie in 1..999, or the NumericUpDown
-			// setter throws. A missing "gisement" value reads as 0, which is outside that range.
+			// setter throws. A missing "gisement" value reads as the default 50.
 			gisement.KeyDown += new KeyEventHandler(gisement_KeyDown);
 			
 			//Lecture Paramétrage Votes/Sites de vote
@@ -349,6 +351,7 @@ namespace ParSelection
 			foreach (string name in list) {
 				if (name == "ParSelection") {rep = true; break;}
 			}
+			soft.Close();
 			
 			//Result
 			return rep;
@@ -363,7 +366,8 @@ namespace ParSelection
 			// The defaults are written only when the key does not exist yet. The setters below
 			// only update value names that are already present, so a value missing from an
 			// existing key never gets created.
-			software.CreateSubKey("ParSelection");
+			software.CreateSubKey("ParSelection").Close();
+			software.Close();
 			
 			//Crée les valeurs de bases
 			software = Registry.CurrentUser.OpenSubKey("SOFTWARE\\ParSelection", true);
@@ -425,48 +429,53 @@ namespace ParSelection
 				case "gisement":
 					{
 						//Test
+						rep = 50;
 						RegistryKey soft = Registry.CurrentUser.OpenSubKey("SOFTWARE");
 						string[] list = soft.GetSubKeyNames();
 						foreach (string name in list) {
 							if (name == "ParSelection") {
+								soft.Close();
 								soft = Registry.CurrentUser.OpenSubKey("SOFTWARE\\ParSelection");
 								string[] listk = soft.GetValueNames();
 								foreach (string namek in listk) {
 									if (namek == "gisement") {
 										try
 										{
-											// A missing "gisement" value yields 0, the same as the
-											// catch branch.
+											// A missing "gisement" value yields the default 50, the
+											// same as the catch branch.
 											if (soft.GetValue(namek) != null)
 											{
 												// The unboxing cast only succeeds for a DWord value.
 												// Any other kind lands in the catch and falls back
-												// to 0.
+												// to 50.
 												rep = (int)soft.GetValue(namek);
 											} else {
-												rep = 0;
+												rep = 50;
 											}
 										}
 										catch (System.Exception e)
 										{
 											System.Console.Write(e.Message);
-											rep = 0;
+											rep = 50;
 										}
 										break;
 									}
 								}
 							}
 						}
+						soft.Close();
 					}
 					
 					break;
 				case "voteTGR.freq":
 					{
 						//Test
+						rep = 1;
 						RegistryKey soft = Registry.CurrentUser.OpenSubKey("SOFTWARE");
 						string[] list = soft.GetSubKeyNames();
 						foreach (string name in list) {
 							if (name == "ParSelection") {
+								soft.Close();
 								soft = Registry.CurrentUser.OpenSubKey("SOFTWARE\\ParSelection");
 								string[] listk = soft.GetValueNames();
 								foreach (string namek in listk) {
@@ -476,8 +485,8 @@ namespace ParSelection
 											if (soft.GetValue(namek) != null)
 											{
 												// The fallback here is 1, the lowest slider
-												// position, unlike 0 for "gisement". If the value
-												// name is absent, rep keeps its initial 0.
+												// position, unlike the default 50 for "gisement".
+												// It also stands when the value name is absent.
 												rep = (int)soft.GetValue(namek);
 											} else {
 												rep = 1;
@@ -493,6 +502,7 @@ namespace ParSelection
 								}
 							}
 						}
+						soft.Close();
 					}
 					
 					break;

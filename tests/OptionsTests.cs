@@ -54,6 +54,26 @@ namespace ParSelection.Tests
 		}
 
 		[Fact]
+		public void Un_reglage_absent_ou_illisible_prend_sa_valeur_par_defaut()
+		{
+			new Options(null, false).Dispose();
+			RegistryKey cle = Registry.CurrentUser.OpenSubKey(Aide.Cle, true);
+			cle.DeleteValue("voteTGR.freq");
+			cle.SetValue("gisement", "cent");
+			using (Options options = new Options(null, false))
+			{
+				Assert.Equal(1, Aide.Controle<TrackBar>(options, "trackBar").Value);
+				Assert.Equal(50m, Aide.Controle<NumericUpDown>(options, "gisement").Value);
+			}
+			cle.DeleteValue("gisement");
+			using (Options options = new Options(null, false))
+			{
+				Assert.Equal(50m, Aide.Controle<NumericUpDown>(options, "gisement").Value);
+			}
+			cle.Close();
+		}
+
+		[Fact]
 		public void Demarrer_avec_Windows_ecrit_puis_retire_la_valeur_Run()
 		{
 			RegistryKey run = Registry.CurrentUser.OpenSubKey("SOFTWARE\\Microsoft\\Windows\\CurrentVersion\\Run");

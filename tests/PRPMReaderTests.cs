@@ -37,16 +37,25 @@ namespace ParSelection.Tests
 		}
 
 		// Télécharger, then wait for the end of the download, when the reader is enabled again.
+		// The message box of a failure is closed.
 		static void Telecharger(PRPMReader lecteur, int numero)
 		{
-			Menu(lecteur, numero).Telecharger.PerformClick();
-			Assert.False(lecteur.Enabled);
-			Assert.StartsWith(lecteur.BaseTitle + " (téléchargement en cours", lecteur.Text);
-			Stopwatch montre = Stopwatch.StartNew();
-			while (!lecteur.Enabled && montre.Elapsed.TotalSeconds < 10)
+			using (System.Windows.Forms.Timer fermeture = new System.Windows.Forms.Timer { Interval = 100 })
 			{
-				Application.DoEvents();
-				Thread.Sleep(20);
+				fermeture.Tick += delegate
+				{
+					foreach (Form boite in Application.OpenForms.Cast<Form>().Where(fenetre => fenetre.Modal).ToList()) { boite.Close(); }
+				};
+				fermeture.Start();
+				Menu(lecteur, numero).Telecharger.PerformClick();
+				Assert.False(lecteur.Enabled);
+				Assert.StartsWith(lecteur.BaseTitle + " (téléchargement en cours", lecteur.Text);
+				Stopwatch montre = Stopwatch.StartNew();
+				while (!lecteur.Enabled && montre.Elapsed.TotalSeconds < 10)
+				{
+					Application.DoEvents();
+					Thread.Sleep(20);
+				}
 			}
 			Assert.True(lecteur.Enabled);
 			Assert.Equal(lecteur.BaseTitle, lecteur.Text);
@@ -100,6 +109,10 @@ namespace ParSelection.Tests
 			using (PRPMReader lecteur = new PRPMReader())
 			{
 				Telecharger(lecteur, 3);
+				// No empty file stands for the episode: it is still played from the web.
+				Assert.False(File.Exists(PRPMReader.cheminLocal(3)));
+				Assert.Equal("", Menu(lecteur, 3).urlLocal);
+				Assert.Same(lecteur.vignettes[1].Image, lecteur.vignettes[3].Image);
 			}
 		}
 	}

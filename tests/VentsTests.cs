@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -57,6 +58,10 @@ namespace ParSelection.Tests
 				programme.options.Close();
 				Assert.False(programme.options.Visible);
 				Assert.False(programme.options.IsDisposed);
+				// The end of the Windows session is not held back by the hidden window.
+				FormClosingEventArgs fin = new FormClosingEventArgs(CloseReason.WindowsShutDown, false);
+				typeof(Form).GetMethod("OnFormClosing", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(programme.options, new object[] { fin });
+				Assert.False(fin.Cancel);
 			}
 		}
 
