@@ -25,14 +25,14 @@ namespace ParSelection
         PRPMReader reader;
         int numero;
         
-        public MyContextMenu(String url, PRPMReader reader, int i)
+        public MyContextMenu(String url, PRPMReader reader, int numero)
             : base()
         {
             this.urlWeb = url;
             this.reader = reader;
             // An empty urlLocal means no local copy is known, so visionne plays urlWeb.
             this.urlLocal = "";
-            this.numero = i;
+            this.numero = numero;
             // Initialize
             this.visionner = new ToolStripMenuItem();
             this.telecharger = new ToolStripMenuItem();
@@ -53,10 +53,10 @@ namespace ParSelection
             this.supprimer.Size = new Size(136, 22);
             // The episode number is appended to each label, e.g. "&Visionner le n°12". The
             // ampersand makes the next letter the keyboard shortcut.
-            this.visionner.Text = "&Visionner le n°" + i;
-            this.telecharger.Text = "&Télécharger le n°" + i;
-            this.commentaires.Text = "&Commenter le n°" + i;
-            this.supprimer.Text = "&Supprimer le n°" + i;
+            this.visionner.Text = "&Visionner le n°" + numero;
+            this.telecharger.Text = "&Télécharger le n°" + numero;
+            this.commentaires.Text = "&Commenter le n°" + numero;
+            this.supprimer.Text = "&Supprimer le n°" + numero;
             this.visionner.Click += new System.EventHandler(visionner_Click);
             this.telecharger.Click += new System.EventHandler(telecharger_Click);
             commentaires.Click += new System.EventHandler(commentaires_Click);
@@ -150,7 +150,7 @@ namespace ParSelection
             try
             {
                 WebClient client = new WebClient();
-                client.DownloadFileCompleted += new AsyncCompletedEventHandler(DownloadFileCallback2);
+                client.DownloadFileCompleted += new AsyncCompletedEventHandler(DownloadFileCallback);
                 // Keeps the folder of the running assembly, including its trailing separator. For
                 // example, "C:\App\x.exe" with numero 12 gives "C:\App\PRPM\prpmflash12.swf". The
                 // PRPM subfolder is not created here.
@@ -160,10 +160,9 @@ namespace ParSelection
                 else
                     path = path.Substring(0, path.LastIndexOf("/")+1);
                 path += "PRPM\\prpmflash";
-                String localName = path + numero + ".swf";
                 // The call returns at once. Failures during the transfer reach
-                // DownloadFileCallback2 through e.Error, not this catch.
-                client.DownloadFileAsync(new System.Uri(urlWeb), localName);
+                // DownloadFileCallback through e.Error, not this catch.
+                client.DownloadFileAsync(new System.Uri(urlWeb), path + numero + ".swf");
             }
             catch (Exception ex)
             {
@@ -172,7 +171,7 @@ namespace ParSelection
             }
         }
 
-        private void DownloadFileCallback2(object sender, AsyncCompletedEventArgs e)
+        private void DownloadFileCallback(object sender, AsyncCompletedEventArgs e)
         {
             // A failed transfer leaves an empty file behind, which is no copy of the episode.
             if (e.Cancelled || (e.Error != null))
