@@ -48,15 +48,15 @@ namespace ParSelection
         /// radiation, three effects, last zone. A shorter array throws IndexOutOfRangeException;
         /// extra entries are ignored.
         /// </summary>
-        public Vent(String[] vents) {
-            NomZDV1 = vents[0];
-            HypoLvl = vents[1];
-            VisiLvl = vents[2];
-            RadLvl = vents[3];
-            Effet1 = vents[4];
-            Effet2 = vents[5];
-            Effet3 = vents[6];
-            NomZDV3 = vents[7];
+        public Vent(String[] champs) {
+            NomZDV1 = champs[0];
+            HypoLvl = champs[1];
+            VisiLvl = champs[2];
+            RadLvl = champs[3];
+            Effet1 = champs[4];
+            Effet2 = champs[5];
+            Effet3 = champs[6];
+            NomZDV3 = champs[7];
         }
 
         // Deserialization constructor
