@@ -54,7 +54,7 @@ namespace ParSelection
 			if (isInRegistry("perte")) {perte.Checked = true;}
 			
 			//Lecture Paramétrage Richesse minimum des gisements
-			gisement.Value = isValueInRegistry("gisement");
+			gisement.Value = valueInRegistry("gisement");
 			// Setting the value fires gisement_ValueChanged, which writes the same value straight
 			// back to the registry. The stored number must lie in 1..999, or the NumericUpDown
 			// setter throws. A missing "gisement" value reads as the default 50.
@@ -67,7 +67,7 @@ namespace ParSelection
 			if (isInRegistry("voteTGR")) {voteTGR.Checked = true;}
 			
 			//Lecture Paramétrage Votes/Sites de vote sur TGR/Fréquence de rappel
-			trackBar.Value = isValueInRegistry("voteTGR.freq");
+			trackBar.Value = valueInRegistry("voteTGR.freq");
 			// trackBar.Value must be set before this block. Its ValueChanged handler (fired only
 			// when the value differs from 1) writes "voteTGR.freq" and fills the label. The OFF
 			// branch below then overrides that label text when TGR reminders are off.
@@ -155,7 +155,7 @@ namespace ParSelection
 			if (isInRegistry("perte")) {perte.Checked = true;}
 			
 			//Lecture Paramétrage Richesse minimum des gisements
-			gisement.Value = isValueInRegistry("gisement");
+			gisement.Value = valueInRegistry("gisement");
 			// Same rule as in the first constructor: the stored "gisement" must be within 1..999.
 			// Assigning it also fires ValueChanged, which rewrites the registry value.
 			gisement.KeyDown += new KeyEventHandler(gisement_KeyDown);
@@ -167,7 +167,7 @@ namespace ParSelection
 			if (isInRegistry("voteTGR")) {voteTGR.Checked = true;}
 			
 			//Lecture Paramétrage Votes/Sites de vote sur TGR/Fréquence de rappel
-			trackBar.Value = isValueInRegistry("voteTGR.freq");
+			trackBar.Value = valueInRegistry("voteTGR.freq");
 			// The freq value must be within the slider range 1..8, or the TrackBar setter throws.
 			// With reminders off, the slider is hidden, but its position stays loaded for when the
 			// box is ticked again.
@@ -254,7 +254,7 @@ namespace ParSelection
 			if (isInRegistry("perte")) {perte.Checked = true;}
 			
 			//Lecture Paramétrage Richesse minimum des gisements
-			gisement.Value = isValueInRegistry("gisement");
+			gisement.Value = valueInRegistry("gisement");
 			gisement.KeyDown += new KeyEventHandler(gisement_KeyDown);
 			
 			//Lecture Paramétrage Votes/Sites de vote
@@ -264,7 +264,7 @@ namespace ParSelection
 			if (isInRegistry("voteTGR")) {voteTGR.Checked = true;}
 			
 			//Lecture Paramétrage Votes/Sites de vote sur TGR/Fréquence de rappel
-			trackBar.Value = isValueInRegistry("voteTGR.freq");
+			trackBar.Value = valueInRegistry("voteTGR.freq");
 			if (voteTGR.Checked)
 			{
 				switch (trackBar.Value)
@@ -417,7 +417,7 @@ namespace ParSelection
 		}
 		
 		//Valeurs de paramètres
-		int isValueInRegistry(string param)
+		int valueInRegistry(string param)
 		{
 			
 			//Variables
