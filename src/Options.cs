@@ -692,19 +692,19 @@ namespace ParSelection
 				case "checkupdate":
 					{
 						//Test
-						RegistryKey run = Registry.CurrentUser.OpenSubKey("SOFTWARE");
-						string[] list = run.GetSubKeyNames();
+						RegistryKey soft = Registry.CurrentUser.OpenSubKey("SOFTWARE");
+						string[] list = soft.GetSubKeyNames();
 						foreach (string name in list) {
 							if (name == "ParSelection") {
 								
 								// The extra break after the inner loop stops scanning subkeys once
 								// the key is handled. This saves work but gives the same result as
 								// the cases without it.
-								run = Registry.CurrentUser.OpenSubKey("SOFTWARE\\ParSelection");
-								string[] listk = run.GetValueNames();
+								soft = Registry.CurrentUser.OpenSubKey("SOFTWARE\\ParSelection");
+								string[] listk = soft.GetValueNames();
 								foreach (string namek in listk) {
 									if (namek == "checkupdate") {
-										if ((int)run.GetValue(namek) == 1) {rep = true; break;} else {break;}
+										if ((int)soft.GetValue(namek) == 1) {rep = true; break;} else {break;}
 									}
 								}
 								
@@ -717,16 +717,16 @@ namespace ParSelection
 				case "checkwinds":
 					{
 						//Test
-						RegistryKey run = Registry.CurrentUser.OpenSubKey("SOFTWARE");
-						string[] list = run.GetSubKeyNames();
+						RegistryKey soft = Registry.CurrentUser.OpenSubKey("SOFTWARE");
+						string[] list = soft.GetSubKeyNames();
 						foreach (string name in list) {
 							if (name == "ParSelection") {
 								
-								run = Registry.CurrentUser.OpenSubKey("SOFTWARE\\ParSelection");
-								string[] listk = run.GetValueNames();
+								soft = Registry.CurrentUser.OpenSubKey("SOFTWARE\\ParSelection");
+								string[] listk = soft.GetValueNames();
 								foreach (string namek in listk) {
 									if (namek == "checkwinds") {
-										if ((int)run.GetValue(namek) == 1) {rep = true; break;} else {break;}
+										if ((int)soft.GetValue(namek) == 1) {rep = true; break;} else {break;}
 									}
 								}
 								
@@ -739,16 +739,16 @@ namespace ParSelection
 				case "voteTGR":
 					{
 						//Test
-						RegistryKey run = Registry.CurrentUser.OpenSubKey("SOFTWARE");
-						string[] list = run.GetSubKeyNames();
+						RegistryKey soft = Registry.CurrentUser.OpenSubKey("SOFTWARE");
+						string[] list = soft.GetSubKeyNames();
 						foreach (string name in list) {
 							if (name == "ParSelection") {
 								
-								run = Registry.CurrentUser.OpenSubKey("SOFTWARE\\ParSelection");
-								string[] listk = run.GetValueNames();
+								soft = Registry.CurrentUser.OpenSubKey("SOFTWARE\\ParSelection");
+								string[] listk = soft.GetValueNames();
 								foreach (string namek in listk) {
 									if (namek == "voteTGR") {
-										if ((int)run.GetValue(namek) == 1) {rep = true; break;} else {break;}
+										if ((int)soft.GetValue(namek) == 1) {rep = true; break;} else {break;}
 									}
 								}
 								
@@ -812,215 +812,215 @@ namespace ParSelection
 				case "charisme":
 					{
 						//Test
-						RegistryKey run = Registry.CurrentUser.OpenSubKey("SOFTWARE\\ParSelection", true);
-						string[] list = run.GetValueNames();
+						RegistryKey soft = Registry.CurrentUser.OpenSubKey("SOFTWARE\\ParSelection", true);
+						string[] list = soft.GetValueNames();
 						foreach (string name in list) {
 							if (name == "charisme") {
 
 								// The value is written only when the name already exists. A
 								// setting created before this option existed is silently never
 								// saved.
-								run.SetValue("charisme", 1);
+								soft.SetValue("charisme", 1);
 								break;
 							}
 						}
-						run.Close();
+						soft.Close();
 					}
 					
 					break;
 				case "degats":
 					{
 						//Test
-						RegistryKey run = Registry.CurrentUser.OpenSubKey("SOFTWARE\\ParSelection", true);
-						string[] list = run.GetValueNames();
+						RegistryKey soft = Registry.CurrentUser.OpenSubKey("SOFTWARE\\ParSelection", true);
+						string[] list = soft.GetValueNames();
 						foreach (string name in list) {
 							if (name == "degats") {
 
-								run.SetValue("degats", 1);
+								soft.SetValue("degats", 1);
 								break;
 							}
 						}
-						run.Close();
+						soft.Close();
 					}
 					
 					break;
 				case "radiations":
 					{
 						//Test
-						RegistryKey run = Registry.CurrentUser.OpenSubKey("SOFTWARE\\ParSelection", true);
-						string[] list = run.GetValueNames();
+						RegistryKey soft = Registry.CurrentUser.OpenSubKey("SOFTWARE\\ParSelection", true);
+						string[] list = soft.GetValueNames();
 						foreach (string name in list) {
 							if (name == "radiations") {
 
-								run.SetValue("radiations", 1);
+								soft.SetValue("radiations", 1);
 								break;
 							}
 						}
-						run.Close();
+						soft.Close();
 					}
 					
 					break;
 				case "fatigue":
 					{
 						//Test
-						RegistryKey run = Registry.CurrentUser.OpenSubKey("SOFTWARE\\ParSelection", true);
-						string[] list = run.GetValueNames();
+						RegistryKey soft = Registry.CurrentUser.OpenSubKey("SOFTWARE\\ParSelection", true);
+						string[] list = soft.GetValueNames();
 						foreach (string name in list) {
 							if (name == "fatigue") {
 
-								run.SetValue("fatigue", 1);
+								soft.SetValue("fatigue", 1);
 								break;
 							}
 						}
-						run.Close();
+						soft.Close();
 					}
 					
 					break;
 				case "perte":
 					{
 						//Test
-						RegistryKey run = Registry.CurrentUser.OpenSubKey("SOFTWARE\\ParSelection", true);
-						string[] list = run.GetValueNames();
+						RegistryKey soft = Registry.CurrentUser.OpenSubKey("SOFTWARE\\ParSelection", true);
+						string[] list = soft.GetValueNames();
 						foreach (string name in list) {
 							if (name == "perte") {
 
-								run.SetValue("perte", 1);
+								soft.SetValue("perte", 1);
 								break;
 							}
 						}
-						run.Close();
+						soft.Close();
 					}
 					
 					break;
 				case "gisement":
 					{
 						//Test
-						RegistryKey run = Registry.CurrentUser.OpenSubKey("SOFTWARE\\ParSelection", true);
-						string[] list = run.GetValueNames();
+						RegistryKey soft = Registry.CurrentUser.OpenSubKey("SOFTWARE\\ParSelection", true);
+						string[] list = soft.GetValueNames();
 						foreach (string name in list) {
 							if (name == "gisement") {
 								// SetValue with DWord converts the decimal to a 32-bit integer.
 								// The control limits keep it within 1..999. This loop has no
 								// break, unlike its siblings, but names are unique, so the result
 								// is the same.
-								run.SetValue("gisement", gisement.Value, RegistryValueKind.DWord);
+								soft.SetValue("gisement", gisement.Value, RegistryValueKind.DWord);
 							}
 						}
-						run.Close();
+						soft.Close();
 					}
 					
 					break;
 				case "vote":
 					{
 						//Test
-						RegistryKey run = Registry.CurrentUser.OpenSubKey("SOFTWARE\\ParSelection", true);
-						string[] list = run.GetValueNames();
+						RegistryKey soft = Registry.CurrentUser.OpenSubKey("SOFTWARE\\ParSelection", true);
+						string[] list = soft.GetValueNames();
 						foreach (string name in list) {
 							if (name == "vote") {
 
-								run.SetValue("vote", 1);
+								soft.SetValue("vote", 1);
 								break;
 							}
 						}
-						run.Close();
+						soft.Close();
 					}
 					
 					break;
 				case "contribute":
 					{
 						//Test
-						RegistryKey run = Registry.CurrentUser.OpenSubKey("SOFTWARE\\ParSelection", true);
-						string[] list = run.GetValueNames();
+						RegistryKey soft = Registry.CurrentUser.OpenSubKey("SOFTWARE\\ParSelection", true);
+						string[] list = soft.GetValueNames();
 						foreach (string name in list) {
 							if (name == "contribute") {
 
-								run.SetValue("contribute", 1);
+								soft.SetValue("contribute", 1);
 								break;
 							}
 						}
-						run.Close();
+						soft.Close();
 					}
 					
 					break;
 				case "h24":
 					{
 						//Test
-						RegistryKey run = Registry.CurrentUser.OpenSubKey("SOFTWARE\\ParSelection", true);
-						string[] list = run.GetValueNames();
+						RegistryKey soft = Registry.CurrentUser.OpenSubKey("SOFTWARE\\ParSelection", true);
+						string[] list = soft.GetValueNames();
 						foreach (string name in list) {
 							if (name == "h24") {
 
-								run.SetValue("h24", 1);
+								soft.SetValue("h24", 1);
 								break;
 							}
 						}
-						run.Close();
+						soft.Close();
 					}
 					
 					break;
 				case "checkupdate":
 					{
 						//Test
-						RegistryKey run = Registry.CurrentUser.OpenSubKey("SOFTWARE\\ParSelection", true);
-						string[] list = run.GetValueNames();
+						RegistryKey soft = Registry.CurrentUser.OpenSubKey("SOFTWARE\\ParSelection", true);
+						string[] list = soft.GetValueNames();
 						foreach (string name in list) {
 							if (name == "checkupdate") {
 
-								run.SetValue("checkupdate", 1);
+								soft.SetValue("checkupdate", 1);
 								break;
 							}
 						}
-						run.Close();
+						soft.Close();
 					}
 					
 					break;
 				case "checkwinds":
 					{
 						//Test
-						RegistryKey run = Registry.CurrentUser.OpenSubKey("SOFTWARE\\ParSelection", true);
-						string[] list = run.GetValueNames();
+						RegistryKey soft = Registry.CurrentUser.OpenSubKey("SOFTWARE\\ParSelection", true);
+						string[] list = soft.GetValueNames();
 						foreach (string name in list) {
 							if (name == "checkwinds") {
 
-								run.SetValue("checkwinds", 1);
+								soft.SetValue("checkwinds", 1);
 								break;
 							}
 						}
-						run.Close();
+						soft.Close();
 					}
 					
 					break;
 				case "voteTGR":
 					{
 						//Test
-						RegistryKey run = Registry.CurrentUser.OpenSubKey("SOFTWARE\\ParSelection", true);
-						string[] list = run.GetValueNames();
+						RegistryKey soft = Registry.CurrentUser.OpenSubKey("SOFTWARE\\ParSelection", true);
+						string[] list = soft.GetValueNames();
 						foreach (string name in list) {
 							if (name == "voteTGR") {
 
-								run.SetValue("voteTGR", 1);
+								soft.SetValue("voteTGR", 1);
 								break;
 							}
 						}
-						run.Close();
+						soft.Close();
 					}
 					
 					break;
 				case "voteTGR.freq":
 					{
 						//Test
-						RegistryKey run = Registry.CurrentUser.OpenSubKey("SOFTWARE\\ParSelection", true);
-						string[] list = run.GetValueNames();
+						RegistryKey soft = Registry.CurrentUser.OpenSubKey("SOFTWARE\\ParSelection", true);
+						string[] list = soft.GetValueNames();
 						foreach (string name in list) {
 							if (name == "voteTGR.freq") {
 
 								// The slider position 1..8 is stored, not the hour count shown in
 								// the label.
-								run.SetValue("voteTGR.freq", trackBar.Value, RegistryValueKind.DWord);
+								soft.SetValue("voteTGR.freq", trackBar.Value, RegistryValueKind.DWord);
 								break;
 							}
 						}
-						run.Close();
+						soft.Close();
 					}
 					
 					break;
@@ -1075,178 +1075,178 @@ namespace ParSelection
 				case "charisme":
 					{
 						//Test
-						RegistryKey run = Registry.CurrentUser.OpenSubKey("SOFTWARE\\ParSelection", true);
-						string[] list = run.GetValueNames();
+						RegistryKey soft = Registry.CurrentUser.OpenSubKey("SOFTWARE\\ParSelection", true);
+						string[] list = soft.GetValueNames();
 						foreach (string name in list) {
 							if (name == "charisme") {
 
 								// Unchecking writes 0, not a deletion, so the value name survives
 								// for later setInRegistry calls.
-								run.SetValue("charisme", 0);
+								soft.SetValue("charisme", 0);
 								break;
 							}
 						}
-						run.Close();
+						soft.Close();
 					}
 					
 					break;
 				case "degats":
 					{
 						//Test
-						RegistryKey run = Registry.CurrentUser.OpenSubKey("SOFTWARE\\ParSelection", true);
-						string[] list = run.GetValueNames();
+						RegistryKey soft = Registry.CurrentUser.OpenSubKey("SOFTWARE\\ParSelection", true);
+						string[] list = soft.GetValueNames();
 						foreach (string name in list) {
 							if (name == "degats") {
 
-								run.SetValue("degats", 0);
+								soft.SetValue("degats", 0);
 								break;
 							}
 						}
-						run.Close();
+						soft.Close();
 					}
 					
 					break;
 				case "radiations":
 					{
 						//Test
-						RegistryKey run = Registry.CurrentUser.OpenSubKey("SOFTWARE\\ParSelection", true);
-						string[] list = run.GetValueNames();
+						RegistryKey soft = Registry.CurrentUser.OpenSubKey("SOFTWARE\\ParSelection", true);
+						string[] list = soft.GetValueNames();
 						foreach (string name in list) {
 							if (name == "radiations") {
 
-								run.SetValue("radiations", 0);
+								soft.SetValue("radiations", 0);
 								break;
 							}
 						}
-						run.Close();
+						soft.Close();
 					}
 					
 					break;
 				case "fatigue":
 					{
 						//Test
-						RegistryKey run = Registry.CurrentUser.OpenSubKey("SOFTWARE\\ParSelection", true);
-						string[] list = run.GetValueNames();
+						RegistryKey soft = Registry.CurrentUser.OpenSubKey("SOFTWARE\\ParSelection", true);
+						string[] list = soft.GetValueNames();
 						foreach (string name in list) {
 							if (name == "fatigue") {
 
-								run.SetValue("fatigue", 0);
+								soft.SetValue("fatigue", 0);
 								break;
 							}
 						}
-						run.Close();
+						soft.Close();
 					}
 					
 					break;
 				case "perte":
 					{
 						//Test
-						RegistryKey run = Registry.CurrentUser.OpenSubKey("SOFTWARE\\ParSelection", true);
-						string[] list = run.GetValueNames();
+						RegistryKey soft = Registry.CurrentUser.OpenSubKey("SOFTWARE\\ParSelection", true);
+						string[] list = soft.GetValueNames();
 						foreach (string name in list) {
 							if (name == "perte") {
 
-								run.SetValue("perte", 0);
+								soft.SetValue("perte", 0);
 								break;
 							}
 						}
-						run.Close();
+						soft.Close();
 					}
 					
 					break;
 				case "vote":
 					{
 						//Test
-						RegistryKey run = Registry.CurrentUser.OpenSubKey("SOFTWARE\\ParSelection", true);
-						string[] list = run.GetValueNames();
+						RegistryKey soft = Registry.CurrentUser.OpenSubKey("SOFTWARE\\ParSelection", true);
+						string[] list = soft.GetValueNames();
 						foreach (string name in list) {
 							if (name == "vote") {
 
-								run.SetValue("vote", 0);
+								soft.SetValue("vote", 0);
 								break;
 							}
 						}
-						run.Close();
+						soft.Close();
 					}
 					
 					break;
 				case "contribute":
 					{
 						//Test
-						RegistryKey run = Registry.CurrentUser.OpenSubKey("SOFTWARE\\ParSelection", true);
-						string[] list = run.GetValueNames();
+						RegistryKey soft = Registry.CurrentUser.OpenSubKey("SOFTWARE\\ParSelection", true);
+						string[] list = soft.GetValueNames();
 						foreach (string name in list) {
 							if (name == "contribute") {
 
-								run.SetValue("contribute", 0);
+								soft.SetValue("contribute", 0);
 								break;
 							}
 						}
-						run.Close();
+						soft.Close();
 					}
 					
 					break;
 				case "h24":
 					{
 						//Test
-						RegistryKey run = Registry.CurrentUser.OpenSubKey("SOFTWARE\\ParSelection", true);
-						string[] list = run.GetValueNames();
+						RegistryKey soft = Registry.CurrentUser.OpenSubKey("SOFTWARE\\ParSelection", true);
+						string[] list = soft.GetValueNames();
 						foreach (string name in list) {
 							if (name == "h24") {
 
-								run.SetValue("h24", 0);
+								soft.SetValue("h24", 0);
 								break;
 							}
 						}
-						run.Close();
+						soft.Close();
 					}
 					
 					break;
 				case "checkupdate":
 					{
 						//Test
-						RegistryKey run = Registry.CurrentUser.OpenSubKey("SOFTWARE\\ParSelection", true);
-						string[] list = run.GetValueNames();
+						RegistryKey soft = Registry.CurrentUser.OpenSubKey("SOFTWARE\\ParSelection", true);
+						string[] list = soft.GetValueNames();
 						foreach (string name in list) {
 							if (name == "checkupdate") {
 
-								run.SetValue("checkupdate", 0);
+								soft.SetValue("checkupdate", 0);
 								break;
 							}
 						}
-						run.Close();
+						soft.Close();
 					}
 					
 					break;
 				case "checkwinds":
 					{
 						//Test
-						RegistryKey run = Registry.CurrentUser.OpenSubKey("SOFTWARE\\ParSelection", true);
-						string[] list = run.GetValueNames();
+						RegistryKey soft = Registry.CurrentUser.OpenSubKey("SOFTWARE\\ParSelection", true);
+						string[] list = soft.GetValueNames();
 						foreach (string name in list) {
 							if (name == "checkwinds") {
 
-								run.SetValue("checkwinds", 0);
+								soft.SetValue("checkwinds", 0);
 								break;
 							}
 						}
-						run.Close();
+						soft.Close();
 					}
 					
 					break;
 				case "voteTGR":
 					{
 						//Test
-						RegistryKey run = Registry.CurrentUser.OpenSubKey("SOFTWARE\\ParSelection", true);
-						string[] list = run.GetValueNames();
+						RegistryKey soft = Registry.CurrentUser.OpenSubKey("SOFTWARE\\ParSelection", true);
+						string[] list = soft.GetValueNames();
 						foreach (string name in list) {
 							if (name == "voteTGR") {
 
-								run.SetValue("voteTGR", 0);
+								soft.SetValue("voteTGR", 0);
 								break;
 							}
 						}
-						run.Close();
+						soft.Close();
 					}
 					
 					break;
