@@ -1416,19 +1416,19 @@ namespace ParSelection
 		/// </summary>
 		void gisement_KeyDown(object sender, KeyEventArgs e)
 		{
-			if (gisement.Value > new decimal(999))
+			if (gisement.Value > gisement.Maximum)
 			{
 				// Stepping down then up forces the displayed text to refresh to the clamped value,
 				// leaving it at 999.
-				gisement.Value = new decimal(999);
+				gisement.Value = gisement.Maximum;
 				gisement.DownButton();
 				gisement.UpButton();
 			}
 			else if (e.KeyCode == Keys.Delete || e.KeyCode == Keys.Back || e.KeyCode == Keys.Subtract || e.KeyCode == Keys.OemMinus || e.KeyCode == Keys.D6)
 			{
-				// A nonzero GetKeyState result for virtual key 0x14 is taken to mean Caps Lock is
+				// A nonzero GetKeyState result for the Caps Lock key is taken to mean Caps Lock is
 				// on.
-				bool capsLock = (((ushort)(GetKeyState(0x14))) != 0);
+				bool capsLock = (GetKeyState((int)Keys.CapsLock) != 0);
 				// D6 passes through only with Shift and Caps Lock off, or with Caps Lock on and no
 				// Shift. Every other D6 combination, plus Delete, Backspace and the minus keys, is
 				// suppressed.
@@ -1455,8 +1455,7 @@ namespace ParSelection
 		
 		void pictureBox1_Click(object sender, EventArgs e)
 		{
-			String url = "http://www.jeux-alternatifs.com/L-univers-de-La-Firme--Projet-T-E-M--jeu37_hit-parade.html";
-			FollowLink(url);
+			FollowLink("http://www.jeux-alternatifs.com/L-univers-de-La-Firme--Projet-T-E-M--jeu37_hit-parade.html");
 		}
 		
 		void FollowLink(string url)
@@ -1476,14 +1475,13 @@ namespace ParSelection
 		{
 			// This needs a parent, since parSelection is null when the parameterless constructor
 			// was used.
-			parSelection.updateVent(0);
+			parSelection.updateVent(MODE_MANUAL);
 		}
 		
 		void button2_Click(object sender, EventArgs e)
 		{
 			// A balloon appears only on success. A false result shows nothing from here.
-			bool rep = parSelection.reloadVents();
-			if (rep)
+			if (parSelection.reloadVents())
 			{
 				parSelection.notifyIcon.BalloonTipIcon = ToolTipIcon.Info;
 				parSelection.notifyIcon.BalloonTipTitle = "Information";
@@ -1496,38 +1494,32 @@ namespace ParSelection
 		
 		void linkLabel1_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
 		{
-			String url = "http://parselection.example";
-			FollowLink(url);
+			FollowLink("http://parselection.example");
 		}
 		
 		void richTextBox1_LinkClicked(object sender, EventArgs e)
 		{
-			String url = "http://creativecommons.org/licenses/by-nc-nd/2.0/fr/";
-			FollowLink(url);
+			FollowLink("http://creativecommons.org/licenses/by-nc-nd/2.0/fr/");
 		}
 		
 		void pictureBox4_Click(object sender, EventArgs e)
 		{
-			String url = "http://www.facebook.com/pages/ParSelection/000000000000";
-			FollowLink(url);
+			FollowLink("http://www.facebook.com/pages/ParSelection/000000000000");
 		}
 		
 		void pictureBox5_Click(object sender, EventArgs e)
 		{
-			String url = "http://www.jeux-alternatifs.com/L-univers-de-La-Firme--Projet-T-E-M--jeu37_hit-parade.html";
-			FollowLink(url);
+			FollowLink("http://www.jeux-alternatifs.com/L-univers-de-La-Firme--Projet-T-E-M--jeu37_hit-parade.html");
 		}
 		
 		void pictureBox6_Click(object sender, EventArgs e)
 		{
-			String url = "http://www.tem-la-firme.com/?card=00000";
-			FollowLink(url);
+			FollowLink("http://www.tem-la-firme.com/?card=00000");
 		}
 		
 		void pictureBox7_Click(object sender, EventArgs e)
 		{
-			String url = "http://prpm.example/";
-			FollowLink(url);
+			FollowLink("http://prpm.example/");
 		}
 		
 		#endregion
@@ -1588,8 +1580,7 @@ namespace ParSelection
 		#region Gestion de l'événement du TrackBar
 		void pictureBox8_Click(object sender, EventArgs e)
 		{
-			String url = "http://fr.thegamerank.com/jeux-de-role/in?id=73";
-			FollowLink(url);
+			FollowLink("http://fr.thegamerank.com/jeux-de-role/in?id=73");
 		}
 		
 		void trackBar_ValueChanged(object sender, EventArgs e)
