@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using System.Net;
 using System.Drawing;
 using System.ComponentModel;
-using System.Reflection;
 using System.IO;
 
 namespace ParSelection
@@ -151,18 +150,11 @@ namespace ParSelection
             {
                 WebClient client = new WebClient();
                 client.DownloadFileCompleted += new AsyncCompletedEventHandler(DownloadFileCallback);
-                // Keeps the folder of the running assembly, including its trailing separator. For
-                // example, "C:\App\x.exe" with numero 12 gives "C:\App\PRPM\prpmflash12.swf". The
-                // PRPM subfolder is not created here.
-                String path = Assembly.GetExecutingAssembly().Location;
-                if (path.Contains("\\"))
-                    path = path.Substring(0, path.LastIndexOf("\\")+1);
-                else
-                    path = path.Substring(0, path.LastIndexOf("/")+1);
-                path += "PRPM\\prpmflash";
+                // The copy goes to the reader's PRPM folder: "C:\App\PRPM\prpmflash12.swf" for
+                // numero 12. The PRPM subfolder is not created here.
                 // The call returns at once. Failures during the transfer reach
                 // DownloadFileCallback through e.Error, not this catch.
-                client.DownloadFileAsync(new System.Uri(urlWeb), path + numero + ".swf");
+                client.DownloadFileAsync(new System.Uri(urlWeb), PRPMReader.cheminLocal(numero));
             }
             catch (Exception ex)
             {

@@ -68,7 +68,7 @@ namespace ParSelection
 			etatVignette(numero);
 		}
 		
-		//Copie locale d'un épisode, au chemin où MyContextMenu.telecharge l'écrit
+		//Copie locale d'un épisode, où MyContextMenu.telecharge l'écrit
 		public static String cheminLocal(int numero)
 		{
 			return Path.Combine(ParSelection.dossier, "PRPM", "prpmflash" + numero + ".swf");
