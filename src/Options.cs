@@ -1483,12 +1483,9 @@ namespace ParSelection
 			// A balloon appears only on success. A false result shows nothing from here.
 			if (parSelection.reloadVents())
 			{
-				parSelection.notifyIcon.BalloonTipIcon = ToolTipIcon.Info;
-				parSelection.notifyIcon.BalloonTipTitle = "Information";
 				// The date shown comes from the dateDesVents label as it stands when the balloon
 				// is built.
-				parSelection.notifyIcon.BalloonTipText = "Le fichier \"Vents.tem\" a été rechargé avec succès!\nDate du fichier : " + dateDesVents.Text + "\nVents connus : " + parSelection.nbWinds;
-				parSelection.notifyIcon.ShowBalloonTip(1000);
+				parSelection.bulle(ToolTipIcon.Info, "Information", "Le fichier \"Vents.tem\" a été rechargé avec succès!\nDate du fichier : " + dateDesVents.Text + "\nVents connus : " + parSelection.nbWinds);
 			}
 		}
 		
@@ -1546,10 +1543,7 @@ namespace ParSelection
 					if (isAvailable) {
 						update.showMe();
 					} else {
-						parSelection.notifyIcon.BalloonTipIcon = ToolTipIcon.Info;
-						parSelection.notifyIcon.BalloonTipTitle = "Information";
-						parSelection.notifyIcon.BalloonTipText = "Il n'y a pas de nouvelle version disponible actuellement...";
-						parSelection.notifyIcon.ShowBalloonTip(1000);
+						parSelection.bulle(ToolTipIcon.Info, "Information", "Il n'y a pas de nouvelle version disponible actuellement...");
 					}
 					
 					break;

@@ -128,7 +128,8 @@ namespace ParSelection
 			}
 		}
 		
-		void bulle(ToolTipIcon icone, String titre, String texte)
+		//Bulle d'information de l'icône, une seconde
+		public void bulle(ToolTipIcon icone, String titre, String texte)
 		{
 			notifyIcon.BalloonTipIcon = icone;
 			notifyIcon.BalloonTipTitle = titre;
